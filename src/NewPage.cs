@@ -1,0 +1,11 @@
+using Windows.UI.Xaml.Controls;
+
+namespace SfAccordionUWPSample
+{
+    public sealed partial class NewPage : Page
+    {
+        public NewPage()
+        {
+        }
+    }
+}
