@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using SfAccordionUWPSample;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Markup;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using SfAccordionUWPSample;
 using Syncfusion.UI.Xaml.Controls.Layout;
 using Syncfusion.UI.Xaml.Grid;
 using Windows.UI.Xaml.Markup;
