@@ -94,9 +94,10 @@ namespace SfAccordionUWPSample.Tests
         [Fact]
         public void MembersReadAndWriteTheControlAndReadOnlyOnesRefuseValues()
         {
-            SfDataGrid grid = (SfDataGrid)app.GetXamlType(typeof(SfDataGrid)).ActivateInstance();
-            IXamlMember allowSorting = app.GetXamlType(typeof(SfDataGrid)).GetMember("AllowSorting");
-            Assert.Same(allowSorting, app.GetXamlType(typeof(SfDataGrid)).GetMember("AllowSorting"));
+            IXamlType gridType = app.GetXamlType(typeof(SfDataGrid));
+            SfDataGrid grid = (SfDataGrid)gridType.ActivateInstance();
+            IXamlMember allowSorting = gridType.GetMember("AllowSorting");
+            Assert.Same(allowSorting, gridType.GetMember("AllowSorting"));
             Assert.Equal("AllowSorting", allowSorting.Name);
             Assert.Equal(typeof(bool), allowSorting.Type.UnderlyingType);
             Assert.True(allowSorting.IsDependencyProperty);
@@ -112,7 +113,7 @@ namespace SfAccordionUWPSample.Tests
             Assert.Equal(120.0, actualWidth.GetValue(column));
             Assert.Throws<InvalidOperationException>(() => actualWidth.SetValue(column, 80.0));
 
-            Assert.Null(app.GetXamlType(typeof(SfDataGrid)).GetMember("NoSuchMember"));
+            Assert.Null(gridType.GetMember("NoSuchMember"));
         }
 
         // Every member of the switch reads and writes the property of its own name, and is read-only where the class is.
