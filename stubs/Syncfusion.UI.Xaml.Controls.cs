@@ -55,8 +55,8 @@ namespace Syncfusion.UI.Xaml.Controls.Layout
         public AccordionSelectionMode SelectionMode { get; set; }
         public object SelectedItem { get; set; }
         public int SelectedIndex { get; set; } = -1;
-        public IList SelectedItems => SelectedItem == null ? new List<object>() : new List<object> { SelectedItem };
-        public IList<int> SelectedIndices => SelectedIndex < 0 ? new List<int>() : new List<int> { SelectedIndex };
+        public IList SelectedItems { get; } = new List<object>();
+        public IList<int> SelectedIndices { get; } = new List<int>();
         public Style ItemContainerStyle { get; set; }
     }
 

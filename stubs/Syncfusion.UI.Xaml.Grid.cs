@@ -120,7 +120,7 @@ namespace Syncfusion.UI.Xaml.Grid
         public Brush RowSelectionBrush { get; set; }
         public Brush SelectionForegroundBrush { get; set; }
         public Brush GroupRowSelectionBrush { get; set; }
-        public int SelectedIndex { get; set; }
+        public int SelectedIndex { get; set; } = -1;
         public Style RowStyle { get; set; }
         public Style UnBoundRowStyle { get; set; }
         public StyleSelector RowStyleSelector { get; set; }

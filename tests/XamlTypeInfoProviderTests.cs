@@ -106,6 +106,7 @@ namespace SfAccordionUWPSample.Tests
             Assert.True(grid.AllowSorting);
             grid.AllowSorting = false;
             Assert.Equal(false, allowSorting.GetValue(grid));
+            Assert.Equal(-1, gridType.GetMember("SelectedIndex").GetValue(grid));
 
             GridTextColumn column = new GridTextColumn { Width = 120 };
             IXamlMember actualWidth = app.GetXamlType(typeof(GridColumn)).GetMember("ActualWidth");
@@ -162,7 +163,7 @@ namespace SfAccordionUWPSample.Tests
         }
 
         [Fact]
-        public void ColumnsHandedOutByTheGridTakeTextAndNumericColumns()
+        public void CollectionsHandedOutKeepWhatIsAdded()
         {
             SfDataGrid grid = new SfDataGrid();
             IXamlMember columnsMember = app.GetXamlType(typeof(SfDataGrid)).GetMember("Columns");
@@ -174,6 +175,14 @@ namespace SfAccordionUWPSample.Tests
             columnsType.AddToVector(columns, app.GetXamlType(typeof(GridNumericColumn)).ActivateInstance());
             Assert.Collection(grid.Columns, c => Assert.IsType<GridTextColumn>(c), c => Assert.IsType<GridNumericColumn>(c));
             Assert.False(app.GetXamlType(typeof(SfDataGrid)).IsCollection);
+
+            SfAccordion accordion = new SfAccordion();
+            IXamlMember selectedItems = app.GetXamlType(typeof(SfAccordion)).GetMember("SelectedItems");
+            selectedItems.Type.AddToVector(selectedItems.GetValue(accordion), "Orders");
+            Assert.Equal(new object[] { "Orders" }, accordion.SelectedItems.Cast<object>());
+            IXamlMember selectedIndices = app.GetXamlType(typeof(SfAccordion)).GetMember("SelectedIndices");
+            selectedIndices.Type.AddToVector(selectedIndices.GetValue(accordion), 2);
+            Assert.Equal(new[] { 2 }, accordion.SelectedIndices);
         }
 
         [Fact]
